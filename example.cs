@@ -1,0 +1,2 @@
+#:project src/LibHello.csproj
+Console.WriteLine(new LibHello.Hello().say());
